@@ -25,25 +25,25 @@ namespace ZalleDor
                 // stale entries.
                 WatchListRecords.WatchlistRecords.Clear();
 
-                List<string> LIST1 = new List<string>();
+                List<string> lines = new List<string>();
                 if (ApplicationPath.FileExists(watchlistpath) == true)
                 {
-                    LIST1 = FileFunctions.ReadAsciiFile(watchlistpath, true);
+                    lines = FileFunctions.ReadAsciiFile(watchlistpath, true);
 
-                    VariablesWatchListRecords rec1;
+                    VariablesWatchListRecords record;
 
-                    foreach (string data in LIST1)
+                    foreach (string data in lines)
                     {
-                        rec1 = new VariablesWatchListRecords();
-                        List<string> tokens1 = StringFunctions.ParseCommaDelimitedData(data);
+                        record = new VariablesWatchListRecords();
+                        List<string> tokens = StringFunctions.ParseCommaDelimitedData(data);
 
                         // Each line needs at least two comma fields. A shorter line throws, the
                         // catch below shows the message, and loading stops with the records read
                         // so far kept.
-                        rec1.Call = tokens1[0];
-                        rec1.Description = tokens1[1];
+                        record.Call = tokens[0];
+                        record.Description = tokens[1];
 
-                        WatchListRecords.WatchlistRecords.Add(rec1);
+                        WatchListRecords.WatchlistRecords.Add(record);
 
                     }
                 }
@@ -59,8 +59,8 @@ namespace ZalleDor
         {
             // The match is exact and case-sensitive. An empty string means the call sign is not
             // listed.
-            VariablesWatchListRecords srv = WatchListRecords.WatchlistRecords.Find(c => c.Call == Callsign);
-            if (srv != null) return srv.Description;
+            VariablesWatchListRecords record = WatchListRecords.WatchlistRecords.Find(c => c.Call == Callsign);
+            if (record != null) return record.Description;
             else return "";
         }
 
